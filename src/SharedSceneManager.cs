@@ -39,9 +39,9 @@ public class SharedSceneManager : BaseSingletonObject
 		if (phase == ScenesManager.LevelStatePhase.Enter) {
 			// Find returns null when no active object has this name; the manager then stays
 			// uninitialized.
-			GameObject obj1 = GameObject.Find("SharedSceneContainer");
-			if (obj1 != null) {
-				sharedSceneContainer	= obj1.GetComponent<SharedSceneContainer>();
+			GameObject containerObject = GameObject.Find("SharedSceneContainer");
+			if (containerObject != null) {
+				sharedSceneContainer	= containerObject.GetComponent<SharedSceneContainer>();
 			}
 
 			// Tests the field, so a container found earlier still counts; after that the handler
